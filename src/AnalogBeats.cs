@@ -4,7 +4,7 @@ public class AnalogBeats : MonoBehaviour {
 
     public void Credit()
     {
-        Application.OpenURL("www.composer-credit.example");
+        Application.OpenURL("http://www.composer-credit.example");
     }
 
     public void MyWebsite()

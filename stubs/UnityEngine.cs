@@ -1,4 +1,4 @@
-// A plain stand-in for the Unity engine, on a simulated clock of 100 frames a second.
+// A stand-in for the Unity engine, on a simulated clock of 100 frames a second.
 using System;
 using System.Collections.Generic;
 using static System.Reflection.BindingFlags;
